@@ -31,5 +31,20 @@ namespace Entity.Tests
                 Assert.All(perms, other => Assert.Equal(other == perm, (bool)other.GetValue(user)));
             }
         }
+
+        [Fact]
+        public void EachModuleListsItsOwnPermissions()
+        {
+            var items = MyUser.PermissionsItems;
+            foreach (var module in new[] { "库存管理", "商品管理", "销售管理", "售后管理" })
+            {
+                var prefix = module.Substring(0, 2);
+                Assert.Equal(new[] { prefix + "浏览", prefix + "添加", prefix + "编辑", prefix + "删除" }, items[module].Take(4));
+            }
+            Assert.Equal(new[] { "售后打印" }, items["售后管理"].Skip(4));
+            Assert.Equal(new[] { "统计分析" }, items["统计分析"]);
+            var names = items.Values.SelectMany(v => v).ToList();
+            Assert.Equal(25, names.Distinct().Count());
+        }
     }
 }
