@@ -45,8 +45,7 @@ namespace Entity
         {
             get
             {
-                String perm = "perm_stock_view";
-                return Permissions.Contains(perm);
+                return Permissions.Contains("perm_stock_view");
             }
         }
 
@@ -57,8 +56,7 @@ namespace Entity
         {
             get
             {
-                String perm = "perm_stock_add";
-                return Permissions.Contains(perm);
+                return Permissions.Contains("perm_stock_add");
             }
         }
 
@@ -69,8 +67,7 @@ namespace Entity
         {
             get
             {
-                String perm = "perm_stock_edit";
-                return Permissions.Contains(perm);
+                return Permissions.Contains("perm_stock_edit");
             }
         }
 
@@ -81,8 +78,7 @@ namespace Entity
         {
             get
             {
-                String perm = "perm_stock_delete";
-                return Permissions.Contains(perm);
+                return Permissions.Contains("perm_stock_delete");
             }
         }
 
@@ -93,8 +89,7 @@ namespace Entity
         {
             get
             {
-                String perm = "perm_goods_view";
-                return Permissions.Contains(perm);
+                return Permissions.Contains("perm_goods_view");
             }
         }
 
@@ -105,8 +100,7 @@ namespace Entity
         {
             get
             {
-                String perm = "perm_goods_add";
-                return Permissions.Contains(perm);
+                return Permissions.Contains("perm_goods_add");
             }
         }
 
@@ -117,8 +111,7 @@ namespace Entity
         {
             get
             {
-                String perm = "perm_goods_edit";
-                return Permissions.Contains(perm);
+                return Permissions.Contains("perm_goods_edit");
             }
         }
 
@@ -129,8 +122,7 @@ namespace Entity
         {
             get
             {
-                String perm = "perm_goods_delete";
-                return Permissions.Contains(perm);
+                return Permissions.Contains("perm_goods_delete");
             }
         }
 
@@ -141,8 +133,7 @@ namespace Entity
         {
             get
             {
-                String perm = "perm_sales_view";
-                return Permissions.Contains(perm);
+                return Permissions.Contains("perm_sales_view");
             }
         }
 
@@ -153,8 +144,7 @@ namespace Entity
         {
             get
             {
-                String perm = "perm_sales_add";
-                return Permissions.Contains(perm);
+                return Permissions.Contains("perm_sales_add");
             }
         }
 
@@ -165,8 +155,7 @@ namespace Entity
         {
             get
             {
-                String perm = "perm_sales_edit";
-                return Permissions.Contains(perm);
+                return Permissions.Contains("perm_sales_edit");
             }
         }
 
@@ -177,8 +166,7 @@ namespace Entity
         {
             get
             {
-                String perm = "perm_sales_delete";
-                return Permissions.Contains(perm);
+                return Permissions.Contains("perm_sales_delete");
             }
         }
 
@@ -189,8 +177,7 @@ namespace Entity
         {
             get
             {
-                String perm = "perm_service_view";
-                return Permissions.Contains(perm);
+                return Permissions.Contains("perm_service_view");
             }
         }
 
@@ -201,8 +188,7 @@ namespace Entity
         {
             get
             {
-                String perm = "perm_service_add";
-                return Permissions.Contains(perm);
+                return Permissions.Contains("perm_service_add");
             }
         }
 
@@ -213,8 +199,7 @@ namespace Entity
         {
             get
             {
-                String perm = "perm_service_edit";
-                return Permissions.Contains(perm);
+                return Permissions.Contains("perm_service_edit");
             }
         }
 
@@ -225,8 +210,7 @@ namespace Entity
         {
             get
             {
-                String perm = "perm_service_delete";
-                return Permissions.Contains(perm);
+                return Permissions.Contains("perm_service_delete");
             }
         }
 
@@ -237,8 +221,7 @@ namespace Entity
         {
             get
             {
-                String perm = "perm_service_print";
-                return Permissions.Contains(perm);
+                return Permissions.Contains("perm_service_print");
             }
         }
 
@@ -249,8 +232,7 @@ namespace Entity
         {
             get
             {
-                String perm = "perm_chart_view";
-                return Permissions.Contains(perm);
+                return Permissions.Contains("perm_chart_view");
             }
         }
 
@@ -261,8 +243,7 @@ namespace Entity
         {
             get
             {
-                String perm = "perm_setting_model";
-                return Permissions.Contains(perm);
+                return Permissions.Contains("perm_setting_model");
             }
         }
 
@@ -273,8 +254,7 @@ namespace Entity
         {
             get
             {
-                String perm = "perm_setting_problem";
-                return Permissions.Contains(perm);
+                return Permissions.Contains("perm_setting_problem");
             }
         }
 
@@ -285,8 +265,7 @@ namespace Entity
         {
             get
             {
-                String perm = "perm_setting_supplier";
-                return Permissions.Contains(perm);
+                return Permissions.Contains("perm_setting_supplier");
             }
         }
 
@@ -297,8 +276,7 @@ namespace Entity
         {
             get
             {
-                String perm = "perm_setting_book";
-                return Permissions.Contains(perm);
+                return Permissions.Contains("perm_setting_book");
             }
         }
 
@@ -309,8 +287,7 @@ namespace Entity
         {
             get
             {
-                String perm = "perm_setting_user";
-                return Permissions.Contains(perm);
+                return Permissions.Contains("perm_setting_user");
             }
         }
 
@@ -321,8 +298,7 @@ namespace Entity
         {
             get
             {
-                String perm = "perm_setting_database";
-                return Permissions.Contains(perm);
+                return Permissions.Contains("perm_setting_database");
             }
         }
 
@@ -333,8 +309,7 @@ namespace Entity
         {
             get
             {
-                String perm = "perm_setting_system";
-                return Permissions.Contains(perm);
+                return Permissions.Contains("perm_setting_system");
             }
         }
         #endregion
